@@ -94,8 +94,9 @@ public class GameManager : MonoBehaviour
         }
 
         // The root is returned too and is skipped by name; the button order in the hierarchy must
-        // match level indices, and more buttons than levels would overrun the array.
-        Transform[] items = levelSelectionContent.GetComponentsInChildren<Transform>(false);
+        // match level indices, and more buttons than levels would overrun the array. Inactive
+        // buttons are included, so a hidden panel is refreshed too.
+        Transform[] items = levelSelectionContent.GetComponentsInChildren<Transform>(true);
         int j = 0;
         foreach (Transform item in items)
         {
@@ -271,8 +272,8 @@ public class GameManager : MonoBehaviour
 
     public void PreviousLevel()
     {
-        // Level 0 and 1 stay where they are: the guard means level 1 cannot step back to 0.
-        if (level > 1)
+        // Level 0 stays where it is; every higher level steps one down.
+        if (level > 0)
         {
             level--;
             ResetLevelSelection();
@@ -310,8 +311,8 @@ public class GameManager : MonoBehaviour
         GameObject[] placedFigures = GameObject.FindGameObjectsWithTag("figurePlaced");
         GameObject[] fakeFigures = GameObject.FindGameObjectsWithTag("fakeFigure");
 
-        // This is a bit mask, not a layer index; SetInitialPosition compares it with
-        // GameObject.layer.
+        // This is a bit mask, not a layer index; SetInitialPosition tests the figure's layer bit
+        // against it.
         int blockLayer = LayerMask.GetMask("Block");
 
         foreach (GameObject figureSet in allFigureSets)
@@ -433,7 +434,7 @@ public class GameManager : MonoBehaviour
         // stored pose.
         if (allObjectsPositions.TryGetValue(figure.name, out position))
         {
-            if(figure.layer != blockLayerMask)
+            if((blockLayerMask & 1 << figure.layer) == 0)
             figure.transform.position = position;
         }
 
