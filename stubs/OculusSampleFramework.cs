@@ -4,7 +4,6 @@ namespace OculusSampleFramework
 {
     public enum InteractableState
     {
-        Default,
         ActionState
     }
 

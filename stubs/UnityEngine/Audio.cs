@@ -9,7 +9,6 @@ namespace UnityEngine
 {
     public enum AudioDataLoadState
     {
-        Unloaded,
         Loaded,
         Failed
     }
@@ -47,7 +46,7 @@ namespace UnityEngine
                     }
                 }
             }
-            catch (Exception e) when (e is InvalidDataException || e is EndOfStreamException || e is IndexOutOfRangeException)
+            catch (Exception e) when (e is InvalidDataException || e is EndOfStreamException)
             {
             }
             return new AudioClip { name = name, loadState = AudioDataLoadState.Failed };

@@ -50,7 +50,7 @@ namespace UnityEngine
             pendingLoad = null;
             activeScene = "";
             frame = 0;
-            Time.time = 0;
+            Time.now = 0;
             HasQuit = false;
             Input.ClearKeys();
             Resources.Clear();
@@ -59,7 +59,7 @@ namespace UnityEngine
         public static void Step()
         {
             frame++;
-            Time.time += Time.deltaTime;
+            Time.now += Time.deltaTime;
             lock (background)
             {
                 Task.WaitAll(background.ToArray());
@@ -302,7 +302,7 @@ namespace UnityEngine
             }
             if (wait is WaitForSecondsRealtime seconds)
             {
-                return Time.time >= seconds.until;
+                return Time.now >= seconds.until;
             }
             return true;
         }
@@ -316,11 +316,11 @@ namespace UnityEngine
 
     public sealed class WaitForSecondsRealtime : CustomYieldInstruction
     {
-        internal readonly float until;
+        internal readonly double until;
 
         public WaitForSecondsRealtime(float time)
         {
-            until = Time.time + time;
+            until = Time.now + time;
         }
     }
 
@@ -334,11 +334,11 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float time { get; internal set; }
+        internal static double now;
 
         public static float fixedTime
         {
-            get { return time; }
+            get { return (float)now; }
         }
 
         public static float deltaTime
