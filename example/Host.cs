@@ -70,7 +70,7 @@ public class Host
         {
             Input.PressKey(words[0]);
         }
-        else if (words.All(w => Enum.TryParse(w, out OVRInput.Button _)))
+        else if (words.All(w => Enum.GetNames(typeof(OVRInput.Button)).Contains(w)))
         {
             OVRInput.Button[] buttons = words.Select(Enum.Parse<OVRInput.Button>).ToArray();
             OVRInput.SetButtons(buttons, buttons);

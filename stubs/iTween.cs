@@ -55,10 +55,7 @@ public class iTween : MonoBehaviour
 
     public static void Stop()
     {
-        foreach (iTween tween in running)
-        {
-            Destroy(tween);
-        }
+        running.ForEach(End);
         running.Clear();
     }
 
@@ -67,10 +64,7 @@ public class iTween : MonoBehaviour
         foreach (iTween other in running.FindAll(t => t == null || (t.gameObject == target && t.kind == kind)))
         {
             running.Remove(other);
-            if (other != null)
-            {
-                Destroy(other);
-            }
+            End(other);
         }
         iTween tween = target.AddComponent<iTween>();
         tween.kind = kind;
@@ -79,6 +73,15 @@ public class iTween : MonoBehaviour
         tween.to = new Vector3(Axis(args, "x", tween.from.x), Axis(args, "y", tween.from.y), Axis(args, "z", tween.from.z));
         tween.duration = args.ContainsKey("time") ? Convert.ToSingle(args["time"]) : 1f;
         running.Add(tween);
+    }
+
+    static void End(iTween tween)
+    {
+        if (tween != null)
+        {
+            tween.enabled = false;
+            Destroy(tween);
+        }
     }
 
     static float Axis(Hashtable args, string axis, float current)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using TMPro;
@@ -8,12 +9,15 @@ using Xunit;
 public class SoundTests : Game
 {
     const string MusicFolder = "/storage/emulated/0/Music/figureout";
+    readonly List<string> copied = new List<string>();
+    bool createdFolder;
 
     public override void Dispose()
     {
-        if (Directory.Exists(MusicFolder))
+        copied.ForEach(File.Delete);
+        if (createdFolder)
         {
-            Directory.Delete(MusicFolder, true);
+            Directory.Delete(MusicFolder);
         }
         base.Dispose();
     }
@@ -22,10 +26,12 @@ public class SoundTests : Game
     // finds them at start.
     string[] WithSongs(params string[] songs)
     {
+        createdFolder = !Directory.Exists(MusicFolder);
         Directory.CreateDirectory(MusicFolder);
         foreach (string song in songs)
         {
-            File.Copy(Path.Combine(AppContext.BaseDirectory, "music", song + ".mp3"), Path.Combine(MusicFolder, song + ".mp3"));
+            copied.Add(Path.Combine(MusicFolder, song + ".mp3"));
+            File.Copy(Path.Combine(AppContext.BaseDirectory, "music", song + ".mp3"), copied.Last());
         }
         host.Launch(prefs);
         return new DirectoryInfo(MusicFolder).GetFiles("*.mp3").Select(f => Path.GetFileNameWithoutExtension(f.Name)).ToArray();
