@@ -9,6 +9,13 @@ public class MenuTests : Game
         return GameObject.Find("OVRCameraRig");
     }
 
+    static void MoveRig(float scale)
+    {
+        Rig().transform.localScale = new Vector3(scale, scale, scale);
+        Rig().transform.localPosition = new Vector3(3f, 3f, 3f);
+        Rig().transform.localEulerAngles = new Vector3(0f, 45f, 0f);
+    }
+
     [Fact]
     public void J8_HandMenu_GrowsOnTheHandAndGivesItBack()
     {
@@ -66,9 +73,7 @@ public class MenuTests : Game
     [Fact]
     public void J11_ResetCamera_PutsTheRigInItsStandardPose()
     {
-        Rig().transform.localScale = new Vector3(1.5f, 1.5f, 1.5f);
-        Rig().transform.localPosition = new Vector3(3f, 3f, 3f);
-        Rig().transform.localEulerAngles = new Vector3(0f, 45f, 0f);
+        MoveRig(1.5f);
 
         Do("ResetCameraPosition");
 
@@ -82,9 +87,7 @@ public class MenuTests : Game
     [Fact]
     public void ResetCamera_AnUnknownScaleKeepsThePosition()
     {
-        Rig().transform.localScale = new Vector3(1.2f, 1.2f, 1.2f);
-        Rig().transform.localPosition = new Vector3(3f, 3f, 3f);
-        Rig().transform.localEulerAngles = new Vector3(0f, 45f, 0f);
+        MoveRig(1.2f);
 
         Do("ResetCameraPosition");
 
