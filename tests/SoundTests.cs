@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using TMPro;
@@ -9,15 +8,42 @@ using Xunit;
 public class SoundTests : Game
 {
     const string MusicFolder = "/storage/emulated/0/Music/figureout";
-    readonly List<string> copied = new List<string>();
-    bool createdFolder;
+    const string UsersFolder = MusicFolder + ".set-aside-by-tests";
+
+    // Field initializers run before the base class launches the game: the user's own folder is
+    // set aside first, so SoundManager sees only what the test puts there.
+    readonly bool setAside = SetAside();
+    readonly string created = FirstMissingFolder();
+
+    static bool SetAside()
+    {
+        if (!Directory.Exists(MusicFolder))
+        {
+            return false;
+        }
+        Directory.Move(MusicFolder, UsersFolder);
+        return true;
+    }
+
+    static string FirstMissingFolder()
+    {
+        string folder = MusicFolder;
+        while (!Directory.Exists(Path.GetDirectoryName(folder)))
+        {
+            folder = Path.GetDirectoryName(folder);
+        }
+        return folder;
+    }
 
     public override void Dispose()
     {
-        copied.ForEach(File.Delete);
-        if (createdFolder)
+        if (Directory.Exists(created))
         {
-            Directory.Delete(MusicFolder);
+            Directory.Delete(created, true);
+        }
+        if (setAside)
+        {
+            Directory.Move(UsersFolder, MusicFolder);
         }
         base.Dispose();
     }
@@ -26,12 +52,10 @@ public class SoundTests : Game
     // finds them at start.
     string[] WithSongs(params string[] songs)
     {
-        createdFolder = !Directory.Exists(MusicFolder);
         Directory.CreateDirectory(MusicFolder);
         foreach (string song in songs)
         {
-            copied.Add(Path.Combine(MusicFolder, song + ".mp3"));
-            File.Copy(Path.Combine(AppContext.BaseDirectory, "music", song + ".mp3"), copied.Last());
+            File.Copy(Path.Combine(AppContext.BaseDirectory, "music", song + ".mp3"), Path.Combine(MusicFolder, song + ".mp3"));
         }
         host.Launch(prefs);
         return new DirectoryInfo(MusicFolder).GetFiles("*.mp3").Select(f => Path.GetFileNameWithoutExtension(f.Name)).ToArray();
