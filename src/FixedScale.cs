@@ -8,7 +8,7 @@ using UnityEngine;
 public class FixedScale : MonoBehaviour {
 
 	public Vector3 localScale;
-	void Update () {
+	void LateUpdate () {
 
 		transform.localScale = new Vector3(localScale.x, localScale.y, localScale.z);
 	}

@@ -418,8 +418,11 @@ public class GameManager : MonoBehaviour
             return menuScaleValue;
         } else
         {
-            // Stops every running iTween so a tween on the UI cannot override the new scale.
-            iTween.Stop();
+            // Stops the UI's own tweens so they cannot override the new scale; the help and level
+            // selection tweens run on and call back. A stopped grow tween never calls LevelButtons,
+            // so the level buttons are let back here.
+            iTween.Stop(UIManager.instance.ui);
+            hideLevelButtons = false;
             UIManager.instance.ui.transform.localScale = new Vector3(menuScaleValue, menuScaleValue, menuScaleValue);
             return 0f;
         }

@@ -127,9 +127,9 @@ public class MainGame : MonoBehaviour
         // level layout.
         allFigures.RemoveRange(0, allFigures.Count);
 
-        // Positions are cleared per level but rotations are not, so an old rotation stays for any
-        // reused name.
+        // Positions and rotations are cleared per level, so a reused name takes this level's pose.
         GameManager.instance.allObjectsPositions.Clear();
+        GameManager.instance.allObjectsRotations.Clear();
 
         foreach (GameObject go in allFiguresA)
         {
@@ -228,11 +228,14 @@ public class MainGame : MonoBehaviour
         }
         else
         {
-            // Both hints must exist before they are hidden, so a single one stays in its last
-            // state.
-            if (nextLevelHintRightHand != null && nextLevelHintLeftHand != null)
+            // Each hint is hidden on its own, as one hand may not have been tracked when they were
+            // made.
+            if (nextLevelHintRightHand != null)
             {
                 nextLevelHintRightHand.GetComponent<MeshRenderer>().enabled = false;
+            }
+            if (nextLevelHintLeftHand != null)
+            {
                 nextLevelHintLeftHand.GetComponent<MeshRenderer>().enabled = false;
             }
             if(GameManager.instance.level == 0)

@@ -214,7 +214,12 @@ public class SoundManager : MonoBehaviour {
         if (Application.isEditor || Application.platform == RuntimePlatform.WindowsPlayer) {
             UnityWebRequest www = UnityWebRequest.Get(url);
             yield return www.SendWebRequest();
-            NAudioPlayer.PlayCustomClip(www.downloadHandler.data);
+
+            if (www.isNetworkError) {
+                Debug.Log(www.error);
+            } else {
+                NAudioPlayer.PlayCustomClip(www.downloadHandler.data);
+            }
         } else {
             UnityWebRequest www = UnityWebRequestMultimedia.GetAudioClip(url, AudioType.MPEG);
             yield return www.SendWebRequest();
@@ -230,11 +235,11 @@ public class SoundManager : MonoBehaviour {
     }
 
     public async UniTask PlayCustomQuestClip(UnityWebRequest www) {
-        // Clip decoding runs off the main thread, then returns there because AudioSource and UI
-        // calls must happen on the main thread.
+        // Goes by the thread pool and back, so the clip is played on a later frame; GetContent,
+        // like the AudioSource and UI calls, must happen on the main thread.
         await UniTask.SwitchToThreadPool();
-        AudioClip clip = DownloadHandlerAudioClip.GetContent(www);
         await UniTask.SwitchToMainThread();
+        AudioClip clip = DownloadHandlerAudioClip.GetContent(www);
 
         musicSource.clip = clip;
 

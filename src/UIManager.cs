@@ -17,6 +17,7 @@ public class UIManager : MonoBehaviour {
     GameObject leftHandAnchor;
     string whichHand;
     GameObject hand_left, hand_right;
+    Coroutine hideInfo;
 
     void Awake() {
         if (instance == null)
@@ -209,7 +210,11 @@ public class UIManager : MonoBehaviour {
                 }
             }
         }
-        StartCoroutine(HideInfo());
+        // A new call restarts the three seconds, so an earlier timer does not hide the new info.
+        if (hideInfo != null) {
+            StopCoroutine(hideInfo);
+        }
+        hideInfo = StartCoroutine(HideInfo());
 
     }
 

@@ -1,6 +1,7 @@
 // Stand-in for the iTween script: moves, rotates and scales an object from its current value to the
 // given x/y/z over the given time on the engine's frame time, eased, ends exactly on the target and
-// then sends oncomplete. A new tween of the same kind on an object replaces the running one.
+// then sends oncomplete. A new tween of the same kind on an object replaces the running one; Stop
+// ends an object's tweens without oncomplete.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -53,10 +54,13 @@ public class iTween : MonoBehaviour
         Launch(target, "scale", args);
     }
 
-    public static void Stop()
+    public static void Stop(GameObject target)
     {
-        running.ForEach(End);
-        running.Clear();
+        foreach (iTween tween in running.FindAll(t => t == null || t.gameObject == target))
+        {
+            running.Remove(tween);
+            End(tween);
+        }
     }
 
     static void Launch(GameObject target, string kind, Hashtable args)

@@ -49,6 +49,10 @@ public class FigureTests : Game
         host.Run(1);
 
         Assert.Equal(2f, figure.transform.localScale.y);
+
+        iTween.ScaleTo(figure, iTween.Hash("y", 5f, "islocal", true, "time", 1d));
+        host.Run(1);
+        Assert.Equal(2f, figure.transform.localScale.y);
     }
 
     [Fact]

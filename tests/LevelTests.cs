@@ -19,6 +19,7 @@ public class LevelTests : Game
     [Fact]
     public void J2_LevelStart_BringsInTheLevelsFiguresAndHidesTheLevelButtons()
     {
+        Resources.Load<GameObject>("Levels/figures0000").transform.Cast<Transform>().First(t => t.name == "L").localEulerAngles = new Vector3(0f, 90f, 0f);
         Do("SelectedLevel 1", "wait 2");
         GameManager.instance.CloudEffect(GameManager.instance.gameObject);
         Do("PreviousLevel", "wait 1");
@@ -29,6 +30,7 @@ public class LevelTests : Game
         Assert.NotNull(figure.GetComponent<FallingBlock>());
         Assert.NotNull(figure.GetComponent<BlockReset>());
         Assert.Equal(0.2f, GameManager.instance.allObjectsPositions["L"].x);
+        Assert.Equal(90f, GameManager.instance.allObjectsRotations["L"].eulerAngles.y, 3);
         Assert.Null(GameObject.Find("CloudCircle(Clone)"));
         Assert.True(UIManager.instance.levelInstruction.activeSelf);
         Assert.False(Ui("LevelSelection").activeSelf);

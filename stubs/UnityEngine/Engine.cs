@@ -1,12 +1,14 @@
 // Stand-in for the Unity engine's player loop: the one static world of scene objects, the frame
-// (Awake, Start, FixedUpdate, Update, coroutines, destroys, end of frame), scene loading and the
-// main-thread queue. A host registers its scene builders, steps frames and clears the world here.
+// (Awake, Start, FixedUpdate, Update, coroutines, LateUpdate, destroys, end of frame), scene loading
+// and the main-thread queue. A host registers its scene builders, steps frames and clears the world
+// here.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine.SceneManagement;
 
@@ -27,6 +29,12 @@ namespace UnityEngine
         internal static AsyncOperation pendingLoad;
         internal static string activeScene = "";
         internal static int frame;
+        static Thread playerLoopThread;
+
+        internal static bool OnMainThread
+        {
+            get { return Thread.CurrentThread == playerLoopThread; }
+        }
 
         public static bool HasQuit { get; internal set; }
 
@@ -58,6 +66,7 @@ namespace UnityEngine
 
         public static void Step()
         {
+            playerLoopThread = Thread.CurrentThread;
             frame++;
             Time.now += Time.deltaTime;
             lock (background)
@@ -90,6 +99,10 @@ namespace UnityEngine
             foreach (Component component in Live<Component>())
             {
                 component.Advance(Time.deltaTime);
+            }
+            foreach (MonoBehaviour behaviour in Live<MonoBehaviour>())
+            {
+                Call(behaviour, "LateUpdate");
             }
             foreach (Object obj in toDestroy.ToList())
             {
@@ -227,6 +240,11 @@ namespace UnityEngine
         internal static void StartCoroutine(Coroutine coroutine)
         {
             coroutines.Add(coroutine);
+        }
+
+        internal static void StopCoroutine(Coroutine coroutine)
+        {
+            coroutines.Remove(coroutine);
         }
 
         internal static void StopCoroutines(MonoBehaviour owner)

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's web requests, for file:/// URLs only: the file is read when the
-// request is sent, and an audio request's bytes are decoded as MP3 into a clip.
+// request is sent, and an audio request's bytes are decoded as MP3 into a clip; like the engine's,
+// GetContent works on the main thread only.
 using System.IO;
 
 namespace UnityEngine.Networking
@@ -13,6 +14,10 @@ namespace UnityEngine.Networking
     {
         public static AudioClip GetContent(UnityWebRequest www)
         {
+            if (!Engine.OnMainThread)
+            {
+                throw new System.InvalidOperationException("GetContent can only be called from the main thread.");
+            }
             return AudioClip.FromMp3(Path.GetFileNameWithoutExtension(www.path), www.downloadHandler.data);
         }
     }

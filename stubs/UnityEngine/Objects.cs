@@ -295,6 +295,11 @@ namespace UnityEngine
             return coroutine;
         }
 
+        public void StopCoroutine(Coroutine routine)
+        {
+            Engine.StopCoroutine(routine);
+        }
+
         public void StopAllCoroutines()
         {
             Engine.StopCoroutines(this);
