@@ -56,7 +56,12 @@ public class iTween : MonoBehaviour
 
     public static void Stop(GameObject target)
     {
-        foreach (iTween tween in running.FindAll(t => t == null || t.gameObject == target))
+        Stop(t => t.gameObject == target);
+    }
+
+    static void Stop(Predicate<iTween> match)
+    {
+        foreach (iTween tween in running.FindAll(t => t == null || match(t)))
         {
             running.Remove(tween);
             End(tween);
@@ -65,11 +70,7 @@ public class iTween : MonoBehaviour
 
     static void Launch(GameObject target, string kind, Hashtable args)
     {
-        foreach (iTween other in running.FindAll(t => t == null || (t.gameObject == target && t.kind == kind)))
-        {
-            running.Remove(other);
-            End(other);
-        }
+        Stop(t => t.gameObject == target && t.kind == kind);
         iTween tween = target.AddComponent<iTween>();
         tween.kind = kind;
         tween.args = args;
