@@ -36,8 +36,8 @@ public class FieldInitialization
 		// GetComponentsInChildren include inactive children, so tiles hidden by an earlier level
 		// are found again. The result also includes a Field on the "field" object itself, if it
 		// has one.
-		var temp = GameObject.Find("field").GetComponentsInChildren<Field>(true);
-		foreach (var f in temp)
+		var tiles = GameObject.Find("field").GetComponentsInChildren<Field>(true);
+		foreach (var f in tiles)
 		{
 			// Every tile is switched on before any layout runs, because the layouts only ever hide
 			// tiles and never show one. Without this, tiles hidden by the previous level would
@@ -397,8 +397,8 @@ public class FieldInitialization
 		// "field" object matches none of the Plane names, so no layout hides it and Find still
 		// reaches it here.
 		allFields.Clear();
-		temp = GameObject.Find("field").GetComponentsInChildren<Field>();
-		foreach (var f in temp)
+		tiles = GameObject.Find("field").GetComponentsInChildren<Field>();
+		foreach (var f in tiles)
 		{
 			allFields.Add(f.gameObject);
 		}

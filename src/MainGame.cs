@@ -121,8 +121,8 @@ public class MainGame : MonoBehaviour
         // surviving figures.
         yield return new WaitForEndOfFrame();
 
-        GameObject[] allFiguresA = GameObject.FindGameObjectsWithTag("figure");
-        GameObject[] allFiguresB = GameObject.FindGameObjectsWithTag("fakeFigure");
+        GameObject[] realFigures = GameObject.FindGameObjectsWithTag("figure");
+        GameObject[] fakeFigures = GameObject.FindGameObjectsWithTag("fakeFigure");
         // The start poses are stored before figures are moved, so ResetFigures returns them to the
         // level layout.
         allFigures.RemoveRange(0, allFigures.Count);
@@ -131,11 +131,11 @@ public class MainGame : MonoBehaviour
         GameManager.instance.allObjectsPositions.Clear();
         GameManager.instance.allObjectsRotations.Clear();
 
-        foreach (GameObject go in allFiguresA)
+        foreach (GameObject go in realFigures)
         {
             allFigures.Add(go);
         }
-        foreach (GameObject go in allFiguresB)
+        foreach (GameObject go in fakeFigures)
         {
             allFigures.Add(go);
         }
@@ -169,7 +169,7 @@ public class MainGame : MonoBehaviour
     {
         // Counts fields already filled; the level is solved when this equals FieldsInLevel.
         fields = GameObject.FindGameObjectsWithTag("field_off");
-        SetLeftHandTexture();
+        SetHandTextures();
         SetHandsHint();
         SwitchBackground();
         NextLevelShortCut();
@@ -248,7 +248,7 @@ public class MainGame : MonoBehaviour
     /// <summary>
     /// Flags ensure the texture is set once per hand, after the hand mesh appears.
     /// </summary>
-    void SetLeftHandTexture()
+    void SetHandTextures()
     {
         if (GameObject.Find("hand_right_renderPart_0") != null && !setRightHandTexture)
         {
