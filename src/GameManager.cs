@@ -431,7 +431,6 @@ public class GameManager : MonoBehaviour
     void SetInitialPosition(GameObject figure, int blockLayerMask)
     {
         Vector3 position;
-        position = new Vector3();
 
         // Positions and rotations are keyed by object name, so figures sharing a name share one
         // stored pose.
@@ -442,7 +441,6 @@ public class GameManager : MonoBehaviour
         }
 
         Quaternion rotation;
-        rotation = new Quaternion();
 
         if (allObjectsRotations.TryGetValue(figure.name, out rotation))
         {

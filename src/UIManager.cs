@@ -80,8 +80,7 @@ public class UIManager : MonoBehaviour {
             }
 
             if (whichHand == "leftHand") {
-                // -+15.0f evaluates to -15, mirroring the right-hand yaw offset.
-                ui.transform.localEulerAngles = leftHandAnchor.transform.localEulerAngles + new Vector3(30.0f, -+15.0f, 10.0f);
+                ui.transform.localEulerAngles = leftHandAnchor.transform.localEulerAngles + new Vector3(30.0f, -15.0f, 10.0f);
                 ui.transform.localPosition = leftHandAnchor.transform.position;
             }
         }
