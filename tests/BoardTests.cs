@@ -17,7 +17,7 @@ public class BoardTests : Game
     }
 
     [Fact]
-    public void J1_BoardLayout_KeepsTheLevelsTilesInPlay()
+    public void BoardLayout_KeepsTheLevelsTilesInPlay()
     {
         Assert.Equal(new[] { "Plane14" }, TilesInPlay());
 
@@ -39,7 +39,7 @@ public class BoardTests : Game
     }
 
     [Fact]
-    public void J3_TileFilling_ACoveredTileIsOffUntilUncovered()
+    public void TileFilling_ACoveredTileIsOffUntilUncovered()
     {
         GameObject tile = GameObject.Find("Plane14");
 
@@ -70,7 +70,7 @@ public class BoardTests : Game
     }
 
     [Fact]
-    public void J4_LevelSolved_ShowsNextButtonHintsAndConfetti()
+    public void LevelSolved_ShowsNextButtonHintsAndConfetti()
     {
         Do("fill");
 

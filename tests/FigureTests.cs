@@ -10,7 +10,7 @@ public class FigureTests : Game
     }
 
     [Fact]
-    public void J19_FigureColliderCount_CountsByFigureName()
+    public void FigureColliderCount_CountsByFigureName()
     {
         Assert.Equal(5, Count("U"));
     }
@@ -27,7 +27,7 @@ public class FigureTests : Game
     }
 
     [Fact]
-    public void J20_CloudEffect_PlaysAScaledCloudUnderTheParent()
+    public void CloudEffect_PlaysAScaledCloudUnderTheParent()
     {
         GameObject parent = Figure("figure");
 
@@ -39,7 +39,7 @@ public class FigureTests : Game
     }
 
     [Fact]
-    public void J21_FixedScale_PutsTheScaleBackEveryFrame()
+    public void FixedScale_PutsTheScaleBackEveryFrame()
     {
         GameObject figure = Figure("figure");
         figure.AddComponent<FixedScale>().localScale = new Vector3(1f, 2f, 3f);
@@ -56,7 +56,7 @@ public class FigureTests : Game
     }
 
     [Fact]
-    public void J22_FallingFigures_LandWithACloudAndReturnFromBelowTheFloor()
+    public void FallingFigures_LandWithACloudAndReturnFromBelowTheFloor()
     {
         GameObject figure = Figure("figure");
 

@@ -17,7 +17,7 @@ public class LevelTests : Game
     }
 
     [Fact]
-    public void J2_LevelStart_BringsInTheLevelsFiguresAndHidesTheLevelButtons()
+    public void LevelStart_BringsInTheLevelsFiguresAndHidesTheLevelButtons()
     {
         Resources.Load<GameObject>("Levels/figures0000").transform.Cast<Transform>().First(t => t.name == "L").localEulerAngles = new Vector3(0f, 90f, 0f);
         Do("SelectedLevel 1", "wait 2");
@@ -43,7 +43,7 @@ public class LevelTests : Game
     }
 
     [Fact]
-    public void J5_NextLevel_UnlocksSavesAndLoadsTheNextLevel()
+    public void NextLevel_UnlocksSavesAndLoadsTheNextLevel()
     {
         Do("SelectedLevel 1", "wait 2", "m", "wait 1", "fill");
 
@@ -72,7 +72,7 @@ public class LevelTests : Game
     }
 
     [Fact]
-    public void J6_PreviousLevel_LoadsTheLevelBelow()
+    public void PreviousLevel_LoadsTheLevelBelow()
     {
         GameManager.instance.level = 2;
 
@@ -83,7 +83,19 @@ public class LevelTests : Game
     }
 
     [Fact]
-    public void J7_LevelSelection_SlidesInWithUnlockedThumbnailsAndLoadsTheChosenLevel()
+    public void PreviousLevel_TakesLevelOneBackToZero()
+    {
+        Do("SelectedLevel 1", "wait 2");
+        Assert.True(Ui("previous_level_button").activeSelf);
+
+        Do("PreviousLevel", "wait 1");
+
+        Assert.Equal(0, GameManager.instance.level);
+        Assert.Single(Object.FindObjectsOfType(typeof(Field)));
+    }
+
+    [Fact]
+    public void LevelSelection_SlidesInWithUnlockedThumbnailsAndLoadsTheChosenLevel()
     {
         Do("m", "wait 1", "LevelSelection");
 
@@ -104,7 +116,19 @@ public class LevelTests : Game
     }
 
     [Fact]
-    public void J17_SavedProgress_ComesBackAtLaunch()
+    public void LevelSelection_ShowsALevelUnlockedThisSession()
+    {
+        Do("SelectedLevel 1", "wait 2", "fill", "NextLevel", "wait 2");
+
+        Do("LevelSelection");
+
+        Button[] buttons = GameManager.instance.levelSelectionContent.GetComponentsInChildren<Button>(true);
+        Assert.True(buttons[2].interactable);
+        Assert.Equal("level0002", buttons[2].GetComponent<Image>().sprite.name);
+    }
+
+    [Fact]
+    public void SavedProgress_ComesBackAtLaunch()
     {
         Do("SelectedLevel 1", "wait 2", "fill", "NextLevel", "wait 1", "SaveDifficulty", "ExitApp");
 
@@ -140,7 +164,7 @@ public class LevelTests : Game
     }
 
     [Fact]
-    public void J18_Exit_SavesTheLevelAndQuits()
+    public void Exit_SavesTheLevelAndQuits()
     {
         Do("SelectedLevel 1", "wait 2", "ExitApp");
 

@@ -17,7 +17,7 @@ public class MenuTests : Game
     }
 
     [Fact]
-    public void J8_HandMenu_GrowsOnTheHandAndGivesItBack()
+    public void HandMenu_GrowsOnTheHandAndGivesItBack()
     {
         GameObject ui = UIManager.instance.ui;
         GameObject anchor = GameObject.Find("RightHandAnchor");
@@ -42,7 +42,7 @@ public class MenuTests : Game
     }
 
     [Fact]
-    public void J9_HelpPanel_MovesInAndOut()
+    public void HelpPanel_MovesInAndOut()
     {
         Do("m", "wait 1");
 
@@ -58,7 +58,7 @@ public class MenuTests : Game
     }
 
     [Fact]
-    public void J10_ResetFigures_PutsFiguresBackAtTheirStartPoses()
+    public void ResetFigures_PutsFiguresBackAtTheirStartPoses()
     {
         GameObject figure = Figure("figure");
         figure.transform.position = new Vector3(5f, 1f, 5f);
@@ -71,7 +71,21 @@ public class MenuTests : Game
     }
 
     [Fact]
-    public void J11_ResetCamera_PutsTheRigInItsStandardPose()
+    public void ResetFigures_LeavesTheBlockLayerFiguresPosition()
+    {
+        GameObject figure = Figure("figure");
+        figure.layer = 8;
+        figure.transform.position = new Vector3(5f, 1f, 5f);
+        figure.transform.localEulerAngles = new Vector3(0f, 90f, 0f);
+
+        Do("ResetFigures");
+
+        Assert.Equal(5f, figure.transform.position.x);
+        Assert.Equal(0f, figure.transform.localEulerAngles.y, 3);
+    }
+
+    [Fact]
+    public void ResetCamera_PutsTheRigInItsStandardPose()
     {
         MoveRig(1.5f);
 
@@ -96,7 +110,7 @@ public class MenuTests : Game
     }
 
     [Fact]
-    public void J12_Difficulty_TogglesFakeFiguresAndIsKept()
+    public void Difficulty_TogglesFakeFiguresAndIsKept()
     {
         Assert.Equal("red", GameManager.instance.difficulty_circle.GetComponent<MeshRenderer>().material.name);
         Assert.NotNull(Figure("fakeFigure"));
@@ -111,7 +125,7 @@ public class MenuTests : Game
     }
 
     [Fact]
-    public void J13_Background_TogglesGreyAndBlackAndIsKept()
+    public void Background_TogglesGreyAndBlackAndIsKept()
     {
         Do("y");
         Assert.Equal(0f, GameObject.Find("CenterEyeAnchor").GetComponent<Camera>().backgroundColor.r);
@@ -125,7 +139,7 @@ public class MenuTests : Game
     }
 
     [Fact]
-    public void J14_CameraInfo_ShowsScaleOrHeightForThreeSeconds()
+    public void CameraInfo_ShowsScaleOrHeightForThreeSeconds()
     {
         UIManager.instance.ShowCamInfo("scale", Rig());
         Assert.Equal("Scale: 1", GameObject.Find("ScaleInfo").GetComponent<TextMeshProUGUI>().text);

@@ -72,7 +72,7 @@ public class SoundTests : Game
     }
 
     [Fact]
-    public void J15_MusicPlayer_PlaysARandomSongAndStepsToTheNext()
+    public void MusicPlayer_PlaysARandomSongAndStepsToTheNext()
     {
         string[] songs = WithSongs("alpha", "beta");
         Assert.True(Ui("PlaySong").activeSelf);
@@ -152,7 +152,7 @@ public class SoundTests : Game
     }
 
     [Fact]
-    public void J16_SoundEffects_PlayTheNamedClipAtAVariedPitch()
+    public void SoundEffects_PlayTheNamedClipAtAVariedPitch()
     {
         foreach (string name in new[] { "click", "blockTake", "blockDrop", "menu", "bricksFall", "firework" })
         {
