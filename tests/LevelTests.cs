@@ -65,7 +65,7 @@ public class LevelTests : Game
         Assert.Equal(1, GameManager.instance.level);
         Assert.Equal(8, TilesInPlay());
 
-        GameManager.instance.level = 110;
+        GameManager.instance.level = FigureOutScene.LevelCount - 1;
         Do("NextLevel", "wait 1");
         Assert.Equal(0, GameManager.instance.level);
         Assert.Equal(2, PlayerPrefsX.GetBoolArray("unlockedLevels").Count(unlocked => unlocked));
@@ -143,15 +143,15 @@ public class LevelTests : Game
     public void SavedProgress_FirstLaunchListsOfOtherLengthsAndASavedZero()
     {
         Assert.Equal(new[] { true, true }, GameManager.instance.unlockedLevels.Where(unlocked => unlocked));
-        Assert.Equal(111, PlayerPrefsX.GetBoolArray("unlockedLevels").Length);
+        Assert.Equal(FigureOutScene.LevelCount, PlayerPrefsX.GetBoolArray("unlockedLevels").Length);
 
         PlayerPrefsX.SetBoolArray("unlockedLevels", Enumerable.Repeat(true, 120).ToArray());
         Relaunch();
-        Assert.Equal(111, GameManager.instance.unlockedLevels.Count(unlocked => unlocked));
+        Assert.Equal(FigureOutScene.LevelCount, GameManager.instance.unlockedLevels.Count(unlocked => unlocked));
 
         PlayerPrefsX.SetBoolArray("unlockedLevels", Enumerable.Repeat(true, 5).ToArray());
         Relaunch();
-        Assert.Equal(111, GameManager.instance.unlockedLevels.Length);
+        Assert.Equal(FigureOutScene.LevelCount, GameManager.instance.unlockedLevels.Length);
         Assert.Equal(5, GameManager.instance.unlockedLevels.Count(unlocked => unlocked));
 
         PlayerPrefs.SetInt("savedLevel", 0);
