@@ -91,7 +91,7 @@ public class LevelTests : Game
         Do("PreviousLevel", "wait 1");
 
         Assert.Equal(0, GameManager.instance.level);
-        Assert.Single(Object.FindObjectsOfType(typeof(Field)));
+        Assert.Equal(1, TilesInPlay());
     }
 
     [Fact]
